@@ -23,10 +23,10 @@ namespace Selnotec.Reflection
         public static string Company{
             get
             {
-                AssemblyCompanyAttribute compannyAttribute = GetAssemblyAttribute<AssemblyCompanyAttribute>();
-                if (compannyAttribute != null)
+                AssemblyCompanyAttribute companyAttribute = GetAssemblyAttribute<AssemblyCompanyAttribute>();
+                if (companyAttribute != null)
                 {
-                    return compannyAttribute.Company;
+                    return companyAttribute.Company;
                 }
                 return string.Empty;
             }
