@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using System.Runtime.Versioning;
 
 #pragma warning disable CS1591
 namespace Selnotec.Reflection
